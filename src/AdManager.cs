@@ -1,0 +1,44 @@
+using UnityEngine;
+
+public class AdManager : MonoBehaviour
+{
+    [Header("ANDROID")]
+    public string androidBannerId;
+    public string androidInterstitialId;
+    [Space(20)]
+    [Header("iOS")]
+    public string iosBannerId;
+    public string iosInterstitialId;
+
+    public static AdManager Instance { get; set; }
+
+    private void Start()
+    {
+        // Instance stays null until Start runs.
+        Instance = this;
+
+        DontDestroyOnLoad(gameObject);
+
+        admob.Admob.Instance().initAdmob("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_ID", "ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_ID");
+    }
+
+    public void ShowBanner()
+    {
+        admob.Admob.Instance().showBannerRelative(admob.AdSize.Banner, admob.AdPosition.TOP_CENTER, 0, "defaultBanner");
+    }
+
+    public void HideBanner()
+    {
+        // The tag must match the one ShowBanner passes.
+        admob.Admob.Instance().removeBanner("defaultBanner");
+    }
+
+    public void ShowInterstitial()
+    {
+        // With no interstitial ready, this does nothing; nothing is queued to show later.
+        if (admob.Admob.Instance().isInterstitialReady())
+        {
+            admob.Admob.Instance().showInterstitial();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using UnityEngine;
+
+public class RateUsMoreGamesLink : MonoBehaviour
+{
+	public void RateUsLink()
+	{ 
+		Application.OpenURL("https://play.google.com/store/apps/details?id=YOUR_PACKAGE_NAME");
+	}
+
+	public void MoreGamesLink()
+	{
+		Application.OpenURL("https://play.google.com/store/apps/more");
+
+	}
+	/// <summary>
+	/// Passes the address through unchanged, so the caller supplies the full address with its
+	/// scheme.
+	/// </summary>
+	public void OpenURL(string val)
+	{
+		Application.OpenURL(val);
+
+	}
+
+	public void OpenTorrivanSITE()
+	{
+	}
+	
+
+	public void OpenFacebook()
+	{
+	}
+
+}
