@@ -19,7 +19,11 @@ public class AdManager : MonoBehaviour
 
         DontDestroyOnLoad(gameObject);
 
-        admob.Admob.Instance().initAdmob("ca-app-pub-XXXXXXXXXXXXXXXX/BANNER_ID", "ca-app-pub-XXXXXXXXXXXXXXXX/INTERSTITIAL_ID");
+#if UNITY_IOS
+        admob.Admob.Instance().initAdmob(iosBannerId, iosInterstitialId);
+#else
+        admob.Admob.Instance().initAdmob(androidBannerId, androidInterstitialId);
+#endif
     }
 
     public void ShowBanner()
