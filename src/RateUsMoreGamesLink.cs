@@ -24,11 +24,13 @@ public class RateUsMoreGamesLink : MonoBehaviour
 
 	public void OpenTorrivanSITE()
 	{
+		Application.OpenURL("https://YOUR_WEBSITE");
 	}
 	
 
 	public void OpenFacebook()
 	{
+		Application.OpenURL("https://www.facebook.com/YOUR_PAGE");
 	}
 
 }
