@@ -16,9 +16,9 @@ public class RateUsMoreGamesLink : MonoBehaviour
 	/// Passes the address through unchanged, so the caller supplies the full address with its
 	/// scheme.
 	/// </summary>
-	public void OpenURL(string val)
+	public void OpenURL(string url)
 	{
-		Application.OpenURL(val);
+		Application.OpenURL(url);
 
 	}
 
